@@ -175,7 +175,7 @@ public enum EEventType
 	Event_ShopJifen,
 	/// <summary>
 	/// Names here are used exactly as written wherever they are referenced. Changing the spelling
-	/// of a member changes every reference to it but not its number. Changing its position changes
+	/// of a member breaks every reference to it but keeps its number. Changing its position changes
 	/// its number but not the references.
 	/// </summary>
 	Event_ShopRefresh,
